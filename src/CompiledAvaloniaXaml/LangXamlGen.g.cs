@@ -8,12 +8,11 @@ namespace CompiledAvaloniaXaml {
     /// <summary>
     /// uk_UA.axaml
     /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class ResourceDictionaryFactory
     {
         public static void LoadUkrainianStrings(global::System.IServiceProvider ?serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary) 
         {
-            var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, 	new object[]{ResourceRootProvider.Singleton}, "avares://Lanvotor.UI/Resources/Locales/uk_UA.axaml");
+            var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, 	new object[]{SingletonServiceHolder.Singleton}, "avares://Lanvotor.UI/Resources/Locales/uk_UA.axaml");
             context.RootObject=dictionary;
             context.IntermediateRoot=dictionary;
             var root=dictionary;
@@ -193,7 +192,7 @@ namespace CompiledAvaloniaXaml {
             target.Add("Text.CheckList.ScheduledGroups", "Виберіть, що виконувати під час входу");
             target.Add("Text.CheckList.SaveFailed", "Не вдалося зберегти вибір (див. журнал)");
             context.PopParent();
-            if (root is global::Avalonia.StyledElement element) {
+            if ((object)root is global::Avalonia.StyledElement element) {
                 global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
             }
             context.AvaloniaNameScope.Complete();

@@ -7,7 +7,7 @@ namespace CompiledAvaloniaXaml
         {
             global::Avalonia.Controls.ResourceDictionary dictionary = new
             global::Avalonia.Controls.ResourceDictionary();
-            PopulateItalian(serviceProvider, dictionary);
+            PopulateJapaneseLocale(serviceProvider, dictionary);
             return dictionary;
         }
         public static void PopulateJapaneseLocale(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary

@@ -5,7 +5,6 @@ namespace CompiledAvaloniaXaml
     using global::Avalonia.Controls;
     
     
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class ResourceDictionaryFactory
     {
         
@@ -21,7 +20,7 @@ namespace CompiledAvaloniaXaml
             // The context is tied to the ru_RU resource URI and one shared service singleton.
             // Nested loads resolve relative references and services through this context, so it
             // must exist before the merged dictionary is built below.
-            global::XamlIlContext.Context<ResourceDictionary> context = new global::XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { ResourceDictionaryFactory.ServiceSingletons3.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ru_RU.axaml");
+            global::XamlIlContext.Context<ResourceDictionary> context = new global::XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { ResourceDictionaryFactory.SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ru_RU.axaml");
             // RootObject and IntermediateRoot both point at the target dictionary, so anything
             // resolved during the load sees this dictionary as the document root and not a
             // temporary object.

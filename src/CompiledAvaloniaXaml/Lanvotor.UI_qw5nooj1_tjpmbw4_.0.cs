@@ -262,5 +262,15 @@ namespace CompiledAvaloniaXaml
             resources.Add("Text.CheckList.ScheduledGroups", "Choose which items run at sign-in");
             resources.Add("Text.CheckList.SaveFailed", "Could not save your selection (check the log)");
         }
+
+        /// <summary>
+        /// Builds a new dictionary with the English base texts, which every locale merges below its own.
+        /// </summary>
+        public static global::Avalonia.Controls.ResourceDictionary BuildResourceDictionary(global::System.IServiceProvider serviceProvider)
+        {
+            var dictionary = new global::Avalonia.Controls.ResourceDictionary();
+            PopulateResources(serviceProvider, dictionary);
+            return dictionary;
+        }
     }
 }

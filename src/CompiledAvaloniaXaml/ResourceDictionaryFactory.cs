@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void Populate(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
         {
-            var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SharedServices.Singleton }, "avares://Lanvotor.UI/Resources/Locales/es_ES.axaml");
+            var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/es_ES.axaml");
             context.RootObject = resourceDictionary;
             context.IntermediateRoot = resourceDictionary;
             var root = resourceDictionary;
@@ -278,7 +278,7 @@ namespace CompiledAvaloniaXaml
             // A resource dictionary is not a styled element, so this branch is skipped here. The
             // same check appears in every loader of this kind so one pattern serves both controls
             // and dictionaries.
-            if (root is global::Avalonia.StyledElement styledElement)
+            if ((object)root is global::Avalonia.StyledElement styledElement)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(styledElement, context.AvaloniaNameScope);
             }

@@ -7,7 +7,6 @@ namespace CompiledAvaloniaXaml
     using Avalonia.Media;
     using Avalonia.Media.Immutable;
     using Avalonia.Styling;
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ResourceDictionaryFactory
     {
         public static void Populate2(global::System.IServiceProvider c, global::Avalonia.Controls.ResourceDictionary e)

@@ -24,7 +24,7 @@ public partial class ResourceDictionaryFactory
         // The context carries the service provider, the shared singleton and the avares URI of
         // this locale file. Nested objects resolve relative resources and report errors against
         // that URI, so it has to match where the file really lives.
-        var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>((global::System.IServiceProvider)sp,new object[]{SingletonHolder2.Singleton},"avares://Lanvotor.UI/Resources/Locales/fr_FR.axaml");
+        var ctx = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>((global::System.IServiceProvider)sp,new object[]{SingletonServiceHolder.Singleton},"avares://Lanvotor.UI/Resources/Locales/fr_FR.axaml");
         // Root and intermediate root are both the caller's dictionary. Nothing new is created, and
         // lookups through the context reach the same instance the caller will use.
         ctx.RootObject = resources;

@@ -13,7 +13,7 @@ namespace CompiledAvaloniaXaml
             // The base URI ties relative resource references resolved through this context to the
             // locale file's location inside the application assets. The name scope array seeds the
             // context with the root service provider singleton.
-            var context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, /*NAMESCOPES*/new object[]{RootServiceProvider.Singleton}, /*baseUri*/ "avares://Lanvotor.UI/Resources/Locales/id_ID.axaml");
+            var context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, /*NAMESCOPES*/new object[]{SingletonServiceHolder.Singleton}, /*baseUri*/ "avares://Lanvotor.UI/Resources/Locales/id_ID.axaml");
             // Root and intermediate root both point at the caller's dictionary, so services
             // resolved through the context see that dictionary as the object being built.
             context.RootObject = rootInstance;

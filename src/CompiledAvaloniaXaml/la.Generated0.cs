@@ -11,7 +11,7 @@ namespace CompiledAvaloniaXaml
             // The context carries the service provider and the shared singleton instances, and the
             // resource URI acts as the base for resolving anything relative during loading. It is
             // typed to ResourceDictionary because that is the root object being populated.
-            var context = new XamlIlContext.Context<Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { global::CompiledAvaloniaXaml.ResourceDictionaryFactory.SharedInstances.Singleton }, "avares://Lanvotor.UI/Resources/Locales/la.axaml");
+            var context = new XamlIlContext.Context<Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { global::CompiledAvaloniaXaml.ResourceDictionaryFactory.SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/la.axaml");
             // The root and the intermediate root are both the target dictionary itself. No
             // separate object is created, so everything below writes straight into what the caller
             // passed in.

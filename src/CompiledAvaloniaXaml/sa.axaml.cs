@@ -17,7 +17,7 @@ namespace CompiledAvaloniaXaml
             // The context carries the service provider, the singleton service holder and the
             // locale's resource URI. Nested builds use it to resolve services and relative
             // references while this dictionary is being filled.
-            XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp1,new object[]{SingletonServiceHolder2.Singleton}, "avares://Lanvotor.UI/Resources/Locales/sa.axaml");
+            XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary> context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp1,new object[]{SingletonServiceHolder.Singleton}, "avares://Lanvotor.UI/Resources/Locales/sa.axaml");
             // Root and intermediate root both point at the supplied dictionary, so anything
             // resolved during the build sees this instance and not a new one.
             context.RootObject = rootResourceDictionary;
@@ -756,7 +756,7 @@ namespace CompiledAvaloniaXaml
         context.PopParent();
         // A ResourceDictionary is not a StyledElement, so with this root the name scope is not
         // attached. The check guards the cases where the root object is a control.
-        if (__parent0 is global::Avalonia.StyledElement __styled)
+        if ((object)__parent0 is global::Avalonia.StyledElement __styled)
         {
         global::Avalonia.Controls.NameScope.SetNameScope(__styled, context.AvaloniaNameScope);
         }

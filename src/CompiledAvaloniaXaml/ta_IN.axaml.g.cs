@@ -4,7 +4,7 @@ namespace CompiledAvaloniaXaml
     {
         public static void PopulateLocale2(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
         {
-            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { ServiceSingletons4.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ta_IN.axaml") { RootObject = resourceDictionary, IntermediateRoot = resourceDictionary };
+            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ta_IN.axaml") { RootObject = resourceDictionary, IntermediateRoot = resourceDictionary };
             global::Avalonia.Controls.ResourceDictionary rootResourceDictionary = resourceDictionary;
             var parent = rootResourceDictionary;
             ctx.PushParent(parent);
@@ -1370,7 +1370,7 @@ namespace CompiledAvaloniaXaml
                     );
             }
             ctx.PopParent();
-            if (rootResourceDictionary is global::Avalonia.StyledElement styledElement)
+            if ((object)rootResourceDictionary is global::Avalonia.StyledElement styledElement)
                 global::Avalonia.Controls.NameScope.SetNameScope(
                     styledElement,
                     ctx.AvaloniaNameScope

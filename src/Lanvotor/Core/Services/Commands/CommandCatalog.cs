@@ -1,0 +1,20 @@
+namespace Lanvotor.Core.Services;
+
+public sealed record CommandCategory(string Name, IReadOnlyList<MaintenanceCommand> Commands);
+
+/// <summary>The six categories and their commands, in the order of the English dictionary.</summary>
+public static class CommandCatalog
+{
+    public static IReadOnlyList<CommandCategory> Categories { get; } =
+    [
+        new("Update", []),
+        new("Cleanup", []),
+        new("Repair", []),
+        new("Performance", []),
+        new("System", []),
+        new("Organize", []),
+    ];
+
+    public static MaintenanceCommand Find(string id)
+        => Categories.SelectMany(c => c.Commands).SelectMany(c => c.Children.Prepend(c)).First(c => c.Id == id);
+}
