@@ -11,11 +11,11 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void PopulateResources(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary)
         {
-            // Reserves room for exactly the 169 entries added below, so the dictionary grows once
+            // Reserves room for exactly the 176 entries added below, so the dictionary grows once
             // rather than repeatedly. If entries are added or removed, change this number to
             // match. A wrong count only affects how the dictionary grows, not which entries it
             // holds.
-            dictionary.EnsureCapacity(dictionary.Count + 169);
+            dictionary.EnsureCapacity(dictionary.Count + 176);
             // Entries are added through the generic IDictionary view, whose Add throws on a
             // duplicate key instead of overwriting it. Every key below must therefore be unique,
             // and so must any key already in the dictionary.
@@ -76,6 +76,12 @@ namespace CompiledAvaloniaXaml
             resources.Add("Text.Version.FoldersHeader", "Folders");
             resources.Add("Text.Version.OpenLogs", "Open logs folder");
             resources.Add("Text.Version.OpenSettings", "Open settings folder");
+            // The update check's outcomes and choices; UpdateFound takes the version offered.
+            resources.Add("Text.Version.UpdateFound", "Version {0} is available.");
+            resources.Add("Text.Version.UpToDate", "You have the latest version.");
+            resources.Add("Text.Version.CheckFailed", "Could not check for updates (check the log).");
+            resources.Add("Text.Version.Install", "Install and restart");
+            resources.Add("Text.Version.Skip", "Skip this version");
             // Category titles repeat the tab titles under separate keys, so changing one set does
             // not change the other.
             resources.Add("Text.Category.Update", "Update & Security");
@@ -121,6 +127,10 @@ namespace CompiledAvaloniaXaml
             // heading. Trimming them flattens the layout.
             resources.Add("Text.Result.ExplorerRestarted", "  - Restarted Explorer");
             resources.Add("Text.Result.ExplorerRestartFailed", "  - Failed to restart Explorer (please restart it manually)");
+            // Added after the other locales were written; they fall back to these English texts.
+            // Freed takes the size freed and the count of files skipped because they were in use.
+            resources.Add("Text.Result.NothingToDelete", "  - Nothing to delete");
+            resources.Add("Text.Result.Freed", "  - Freed {0}; skipped {1} files in use");
             // This text has no placeholder. It covers every case where a toggle state cannot be
             // read, so its wording stays general.
             resources.Add("Text.Toggle.StateUnknown", "Could not read the state (no admin rights, or the feature is unavailable on this PC. Debug launches are not elevated, so try a normal launch).");

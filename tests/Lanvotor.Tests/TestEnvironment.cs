@@ -56,3 +56,55 @@ public static class TestEnvironment
         return path;
     }
 }
+
+/// <summary>Drives the main window's pages as a user does.</summary>
+public static class Ui
+{
+    public static async Task WaitUntil(Func<bool> condition)
+    {
+        for (var i = 0; i < 500 && !condition(); i++)
+        {
+            Avalonia.Threading.Dispatcher.UIThread.RunJobs();
+            await Task.Delay(20);
+        }
+        Assert.True(condition(), "timed out");
+    }
+
+    /// <summary>Opens the main window and returns its page of that command, and the command's row.</summary>
+    public static (Lanvotor.UI.ViewModels.CommandCategoryViewModel Page, Lanvotor.UI.ViewModels.CommandItemViewModel Item) Open(string id)
+    {
+        var window = new MainWindow();
+        window.Show();
+        var pages = ((Lanvotor.UI.ViewModels.MainWindowViewModel)window.DataContext!).Categories;
+        return pages
+            .SelectMany(p => p.Items.SelectMany(i => i.Children.Prepend(i)).Select(i => (p, i)))
+            .First(x => x.i.Command.Id == id);
+    }
+
+    /// <summary>Presses Run and waits for the command to end.</summary>
+    public static async Task Run(Lanvotor.UI.ViewModels.CommandItemViewModel item)
+    {
+        item.RunCommand.Execute(null);
+        await WaitUntil(() => !item.IsRunning);
+    }
+
+    /// <summary>Puts a tool of the test's own first on PATH: a script with that body.</summary>
+    public static IDisposable FakeTool(string name, string body)
+    {
+        var folder = Path.Combine(TestEnvironment.Sandbox, "testbin");
+        var file = TestEnvironment.CreateFile(Path.Combine(folder, name), "#!/usr/bin/env bash\n" + body + "\n");
+        File.SetUnixFileMode(file, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+        return new Restore(() =>
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            File.Delete(file);
+        });
+    }
+
+    private sealed class Restore(Action restore) : IDisposable
+    {
+        public void Dispose() => restore();
+    }
+}

@@ -49,7 +49,7 @@ public sealed record CommandContext(IProgress<string> Progress, CancellationToke
 /// command has Run; a toggle has ReadState and Apply; a choice has Options, ReadChoice and
 /// ApplyChoice.
 /// </summary>
-public sealed class MaintenanceCommand
+public sealed record MaintenanceCommand
 {
     public required string Id { get; init; }
 

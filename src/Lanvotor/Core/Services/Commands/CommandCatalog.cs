@@ -7,9 +7,9 @@ public static class CommandCatalog
 {
     public static IReadOnlyList<CommandCategory> Categories { get; } =
     [
-        new("Update", []),
+        new("Update", UpdateCommands.All),
         new("Cleanup", []),
-        new("Repair", []),
+        new("Repair", RepairCommands.All),
         new("Performance", []),
         new("System", []),
         new("Organize", []),
