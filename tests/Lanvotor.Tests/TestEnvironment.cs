@@ -48,6 +48,13 @@ public static class TestEnvironment
     public static AppBuilder BuildAvaloniaApp()
         => AppBuilder.Configure<App>().UseHeadless(new AvaloniaHeadlessPlatformOptions());
 
+    /// <summary>Starts over from the default settings.</summary>
+    public static void ResetSettings()
+    {
+        File.Delete(Lanvotor.Core.Services.AppSettings.FilePath!);
+        Lanvotor.Core.Services.AppSettings.Reload();
+    }
+
     /// <summary>A file in the sandbox with its folders.</summary>
     public static string CreateFile(string path, string content = "x")
     {

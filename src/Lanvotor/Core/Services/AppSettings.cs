@@ -23,6 +23,10 @@ public sealed class AppSettings
     /// <summary>Each checklist's selected entries, by command id.</summary>
     public Dictionary<string, List<string>> Selections { get; set; } = new();
 
+    /// <summary>A checklist's saved selection; all of its entries while none is saved.</summary>
+    public IReadOnlySet<string> SelectionOf(MaintenanceCommand command)
+        => (Selections.TryGetValue(command.Id, out var saved) ? saved : command.Targets.Select(t => t.Id)).ToHashSet();
+
     public static string? FilePath => WindowsFolders.SettingsFolder is { } folder ? Path.Combine(folder, "settings.json") : null;
 
     /// <summary>The settings this process works with, read from the file once.</summary>

@@ -59,9 +59,9 @@ public sealed partial class CommandItemViewModel : ObservableObject
         _setStatus = setStatus;
         Children = command.Children.Select(c => new CommandItemViewModel(c, setStatus)).ToList();
         ChoiceOptions = command.Options.Select(o => new ChoiceOptionViewModel(o)).ToList();
-        var saved = AppSettings.Current.Selections.GetValueOrDefault(command.Id);
+        var saved = AppSettings.Current.SelectionOf(command);
         CheckListEntries = command.Targets
-            .Select(t => new CheckListEntryViewModel(t, saved?.Contains(t.Id) ?? true, SaveSelection))
+            .Select(t => new CheckListEntryViewModel(t, saved.Contains(t.Id), SaveSelection))
             .ToList();
         Localization.Changed += OnLanguageChanged;
     }

@@ -8,7 +8,7 @@ public static class CommandCatalog
     public static IReadOnlyList<CommandCategory> Categories { get; } =
     [
         new("Update", UpdateCommands.All),
-        new("Cleanup", []),
+        new("Cleanup", CleanupCommands.All),
         new("Repair", RepairCommands.All),
         new("Performance", []),
         new("System", []),
