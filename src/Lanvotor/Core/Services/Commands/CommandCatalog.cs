@@ -10,7 +10,7 @@ public static class CommandCatalog
         new("Update", UpdateCommands.All),
         new("Cleanup", CleanupCommands.All),
         new("Repair", RepairCommands.All),
-        new("Performance", []),
+        new("Performance", PerformanceCommands.All),
         new("System", []),
         new("Organize", []),
     ];

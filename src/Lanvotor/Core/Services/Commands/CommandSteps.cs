@@ -34,6 +34,8 @@ internal static class CommandSteps
         return CommandResult.Success();
     }
 
+    public static RegistrySetting Value(string key, string name, object on, object? off = null) => new(key, name, on, off);
+
     /// <summary>A switch that is ON when every setting holds its On value.</summary>
     public static MaintenanceCommand RegistrySwitch(string id, params RegistrySetting[] settings) => new()
     {
