@@ -11,8 +11,8 @@ public static class CommandCatalog
         new("Cleanup", CleanupCommands.All),
         new("Repair", RepairCommands.All),
         new("Performance", PerformanceCommands.All),
-        new("System", []),
-        new("Organize", []),
+        new("System", SystemCommands.All),
+        new("Organize", OrganizeCommands.All),
     ];
 
     public static MaintenanceCommand Find(string id)
