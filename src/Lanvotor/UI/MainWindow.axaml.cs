@@ -10,7 +10,7 @@ public partial class MainWindow : Window
         InitializeComponent();
         var viewModel = new MainWindowViewModel();
         DataContext = viewModel;
-        // The switches and choices read their states once the window is up.
-        Opened += async (_, _) => await Task.WhenAll(viewModel.Categories.Select(c => c.LoadAsync()));
+        // The switches and choices read their states, and the devices are listed, once the window is up.
+        Opened += async (_, _) => await Task.WhenAll(viewModel.Categories.Select(c => c.LoadAsync()).Append(viewModel.Devices.RefreshAsync()));
     }
 }

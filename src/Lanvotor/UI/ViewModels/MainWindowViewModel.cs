@@ -28,5 +28,7 @@ public sealed class MainWindowViewModel
 
     public CommandCategoryViewModel Organize { get; }
 
+    public DevicesViewModel Devices { get; } = new();
+
     public IEnumerable<CommandCategoryViewModel> Categories => [Update, Cleanup, Repair, Performance, System, Organize];
 }
