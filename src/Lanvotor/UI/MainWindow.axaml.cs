@@ -10,7 +10,11 @@ public partial class MainWindow : Window
         InitializeComponent();
         var viewModel = new MainWindowViewModel();
         DataContext = viewModel;
-        // The switches and choices read their states, and the devices are listed, once the window is up.
-        Opened += async (_, _) => await Task.WhenAll(viewModel.Categories.Select(c => c.LoadAsync()).Append(viewModel.Devices.RefreshAsync()));
+        // Once the window is up: the switches and choices read their states, the devices are
+        // listed, and updates are checked for when the setting says so.
+        Opened += async (_, _) => await Task.WhenAll(viewModel.Categories
+            .Select(c => c.LoadAsync())
+            .Append(viewModel.Devices.RefreshAsync())
+            .Append(viewModel.About.CheckOnStartupAsync()));
     }
 }

@@ -30,5 +30,7 @@ public sealed class MainWindowViewModel
 
     public DevicesViewModel Devices { get; } = new();
 
+    public AboutViewModel About { get; } = new();
+
     public IEnumerable<CommandCategoryViewModel> Categories => [Update, Cleanup, Repair, Performance, System, Organize];
 }
