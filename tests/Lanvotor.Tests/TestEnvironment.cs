@@ -51,7 +51,11 @@ public static class TestEnvironment
     /// <summary>Starts over from the default settings.</summary>
     public static void ResetSettings()
     {
-        File.Delete(Lanvotor.Core.Services.AppSettings.FilePath!);
+        var settings = Lanvotor.Core.Services.AppSettings.FilePath!;
+        if (File.Exists(settings))
+        {
+            File.Delete(settings);
+        }
         Lanvotor.Core.Services.AppSettings.Reload();
     }
 
