@@ -85,7 +85,7 @@ public class CleanupTests
         TestEnvironment.CreateFile(Path.Combine(services, "bits"), "STOPPED");
         File.Delete(Path.Combine(services, "wuauserv"));
         var download = TestEnvironment.CreateFile(Path.Combine(Environment.GetEnvironmentVariable("SystemRoot")!, "SoftwareDistribution", "Download", "u.cab"));
-        var command = CommandCatalog.Find("cleanup-windows-update-cache");
+        var command = Ui.Command("cleanup-windows-update-cache");
 
         var result = await command.Run!(new CommandContext(new Progress<string>(), default, new HashSet<string> { "download" }));
 

@@ -92,6 +92,11 @@ public static class Ui
             .First(x => x.i.Command.Id == id);
     }
 
+    /// <summary>A command of the catalogue, for a run without the window.</summary>
+    public static Lanvotor.Core.Services.MaintenanceCommand Command(string id) => Lanvotor.Core.Services.CommandCatalog.Categories
+        .SelectMany(c => c.Commands)
+        .First(c => c.Id == id);
+
     /// <summary>Presses Run and waits for the command to end.</summary>
     public static async Task Run(Lanvotor.UI.ViewModels.CommandItemViewModel item)
     {

@@ -38,11 +38,7 @@ public sealed record CheckListTarget(string Id, string? Display = null);
 public sealed record ChoiceOption(string Value, bool IsDefault);
 
 /// <summary>What a running command is handed: where its output lines go, its cancellation, its checklist selection.</summary>
-public sealed record CommandContext(IProgress<string> Progress, CancellationToken Token, IReadOnlySet<string> Selected)
-{
-    public static CommandContext Silent(CancellationToken token = default)
-        => new(new Progress<string>(), token, new HashSet<string>());
-}
+public sealed record CommandContext(IProgress<string> Progress, CancellationToken Token, IReadOnlySet<string> Selected);
 
 /// <summary>
 /// One command of the catalogue. Its texts are Text.Action.&lt;Id&gt;.Label and .Desc. A run

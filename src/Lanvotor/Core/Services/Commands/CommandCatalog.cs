@@ -14,7 +14,4 @@ public static class CommandCatalog
         new("System", SystemCommands.All),
         new("Organize", OrganizeCommands.All),
     ];
-
-    public static MaintenanceCommand Find(string id)
-        => Categories.SelectMany(c => c.Commands).SelectMany(c => c.Children.Prepend(c)).First(c => c.Id == id);
 }
