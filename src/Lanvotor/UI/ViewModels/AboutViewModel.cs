@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using Avalonia;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -151,21 +150,13 @@ public sealed partial class AboutViewModel : ObservableObject
     [RelayCommand]
     private static void OpenSettings() => OpenFolder(WindowsFolders.SettingsFolder);
 
-    // The system's file manager opens a folder given as a document.
+    // Explorer, the system's file manager, opens the folder (the stand-in explorer off Windows).
     private static void OpenFolder(string? folder)
     {
-        if (folder == null)
-        {
-            return;
-        }
-        try
+        if (folder != null)
         {
             Directory.CreateDirectory(folder);
-            Process.Start(new ProcessStartInfo(folder) { UseShellExecute = true })?.Dispose();
-        }
-        catch (Exception ex)
-        {
-            LoggerBootstrap.Log.Error($"フォルダ: {folder} を開けませんでした", ex);
+            Lanvotor.Core.Services.Windows.ToolRunner.StartDetached("explorer", folder);
         }
     }
 }
