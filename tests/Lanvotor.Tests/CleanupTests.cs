@@ -64,16 +64,12 @@ public class CleanupTests
         Assert.False(item.IsChecked);
         Assert.True(item.HasCheckList);
 
-        item.IsChecked = true;
-        await Ui.WaitUntil(() => !item.IsRunning);
-        await item.LoadStateAsync();
+        await Ui.Flip(item, true);
         Assert.True(item.IsChecked);
         var task = Path.Combine(Environment.GetEnvironmentVariable("LANVOTOR_STANDIN_STATE")!, "tasks", "Lanvotor_ScheduledTempCleanup");
         Assert.Contains("--scheduled-cleanup-temp", File.ReadAllText(task));
 
-        item.IsChecked = false;
-        await Ui.WaitUntil(() => !item.IsRunning);
-        await item.LoadStateAsync();
+        await Ui.Flip(item, false);
         Assert.False(item.IsChecked);
         Assert.False(File.Exists(task));
     }

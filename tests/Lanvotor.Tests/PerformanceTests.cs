@@ -8,13 +8,6 @@ public class PerformanceTests
 {
     private const string Throttling = @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Power\PowerThrottling";
 
-    private static async Task Flip(Lanvotor.UI.ViewModels.CommandItemViewModel item, bool on)
-    {
-        item.IsChecked = on;
-        await Ui.WaitUntil(() => !item.IsRunning);
-        await item.LoadStateAsync();
-    }
-
     [AvaloniaFact]
     public async Task ARegistrySwitchTurnsOnReadsBackAndTurnsOff()
     {
@@ -22,12 +15,12 @@ public class PerformanceTests
         await item.LoadStateAsync();
         Assert.False(item.IsChecked);
 
-        await Flip(item, true);
+        await Ui.Flip(item, true);
         Assert.Equal(1, WindowsRegistry.GetValue(Throttling, "PowerThrottlingOff"));
         Assert.True(item.IsChecked);
         Assert.Equal(Localization.Format("Text.Status.ToggledOn", item.Label), page.StatusText);
 
-        await Flip(item, false);
+        await Ui.Flip(item, false);
         Assert.Null(WindowsRegistry.GetValue(Throttling, "PowerThrottlingOff"));
         Assert.False(item.IsChecked);
     }

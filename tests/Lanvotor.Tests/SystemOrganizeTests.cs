@@ -28,15 +28,11 @@ public class SystemOrganizeTests
         await item.LoadStateAsync();
         Assert.False(item.IsChecked);
 
-        item.IsChecked = true;
-        await Ui.WaitUntil(() => !item.IsRunning);
-        await item.LoadStateAsync();
+        await Ui.Flip(item, true);
         Assert.True(item.IsChecked);
         Assert.Equal("0", WindowsRegistry.GetValue(mouse, "MouseThreshold2"));
 
-        item.IsChecked = false;
-        await Ui.WaitUntil(() => !item.IsRunning);
-        await item.LoadStateAsync();
+        await Ui.Flip(item, false);
         Assert.False(item.IsChecked);
         Assert.Equal(["1", "6", "10"], new[] { "MouseSpeed", "MouseThreshold1", "MouseThreshold2" }.Select(n => WindowsRegistry.GetValue(mouse, n)));
     }

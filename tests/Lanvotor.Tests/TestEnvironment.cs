@@ -104,6 +104,14 @@ public static class Ui
         await WaitUntil(() => !item.IsRunning);
     }
 
+    /// <summary>Flips a switch as a user does, waits for it, and reads its state back.</summary>
+    public static async Task Flip(Lanvotor.UI.ViewModels.CommandItemViewModel item, bool on)
+    {
+        item.IsChecked = on;
+        await WaitUntil(() => !item.IsRunning);
+        await item.LoadStateAsync();
+    }
+
     /// <summary>Puts a tool of the test's own first on PATH: a script with that body.</summary>
     public static IDisposable FakeTool(string name, string body)
     {
