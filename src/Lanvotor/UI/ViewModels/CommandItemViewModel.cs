@@ -17,7 +17,6 @@ public sealed partial class CommandItemViewModel : ObservableObject
     private CancellationTokenSource? _cancellation;
     private CommandResult? _lastResult;
     private bool? _explorerRestarted;
-    private bool _showStateUnknown;
 
     // Set while the code itself moves the switch or the choice, so that only a user's change applies.
     private bool _settingState;
@@ -148,7 +147,6 @@ public sealed partial class CommandItemViewModel : ObservableObject
         set();
         _settingState = false;
         IsStateKnown = known;
-        _showStateUnknown = !known;
         RenderResult();
     }
 
@@ -281,7 +279,7 @@ public sealed partial class CommandItemViewModel : ObservableObject
     private void RenderResult()
     {
         var lines = new List<string>();
-        if (_showStateUnknown)
+        if (!IsStateKnown)
         {
             lines.Add(Localization.Text("Text.Toggle.StateUnknown"));
         }

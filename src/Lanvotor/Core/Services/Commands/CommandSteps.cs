@@ -8,8 +8,6 @@ public sealed record RegistrySetting(string Key, string Name, object On, object?
 /// <summary>The shapes most commands share: tools run in turn, registry switches, values deleted.</summary>
 internal static class CommandSteps
 {
-    public const string NothingToDelete = "Text.Result.NothingToDelete";
-
     public static ResultLine Item(string text) => ResultLine.Plain("  - " + text);
 
     public static string[] PowerShell(string script) => ["-NoProfile", "-NonInteractive", "-ExecutionPolicy", "Bypass", "-Command", "$ErrorActionPreference = 'Stop'; " + script];
@@ -80,11 +78,12 @@ internal static class CommandSteps
     };
 
     public static CommandResult DeleteAll(IEnumerable<(string Key, string Name)> values)
-    {
-        var deleted = values
+        => Deleted(values
             .Where(v => WindowsRegistry.DeleteValue(v.Key, v.Name))
             .Select(v => Item($@"{v.Key}\{v.Name}"))
-            .ToArray();
-        return CommandResult.Success(deleted.Length == 0 ? [new ResultLine(NothingToDelete)] : deleted);
-    }
+            .ToList());
+
+    /// <summary>The lines of what a command deleted, or that there was nothing to delete.</summary>
+    public static CommandResult Deleted(IReadOnlyCollection<ResultLine> lines)
+        => CommandResult.Success(lines.Count == 0 ? [new ResultLine("Text.Result.NothingToDelete")] : [.. lines]);
 }

@@ -64,7 +64,7 @@ internal static class RepairCommands
                 }
             }
         }
-        return CommandResult.Success(lines.Count == 0 ? [new ResultLine(NothingToDelete)] : [.. lines]);
+        return Deleted(lines);
     }
 
     private static CommandResult RemoveDeadAssociations()
@@ -84,7 +84,7 @@ internal static class RepairCommands
                 RemoveFromOpenWithList($@"{FileExts}\{extension}\OpenWithList", exe);
             }
         }
-        return CommandResult.Success(lines.Count == 0 ? [new ResultLine(NothingToDelete)] : [.. lines]);
+        return Deleted(lines);
     }
 
     // OpenWithList holds one value a letter ("a" = "app.exe") and MRUList, the letters in order.

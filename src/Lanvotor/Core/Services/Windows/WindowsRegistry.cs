@@ -83,7 +83,7 @@ internal sealed class Win32RegistryStore : IRegistryStore
     public bool DeleteValue(string key, string name)
     {
         using var k = Open(key, true);
-        if (k?.GetValue(name) == null && k?.GetValueNames().Contains(name, StringComparer.OrdinalIgnoreCase) != true)
+        if (k == null || !k.GetValueNames().Contains(name, StringComparer.OrdinalIgnoreCase))
         {
             return false;
         }
