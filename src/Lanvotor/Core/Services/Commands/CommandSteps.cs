@@ -62,7 +62,7 @@ internal static class CommandSteps
     {
         if (value is int number)
         {
-            WindowsRegistry.SetDword(key, name, unchecked((uint)number));
+            WindowsRegistry.SetDword(key, name, number);
         }
         else
         {

@@ -36,7 +36,7 @@ public static class WindowsRegistry
 
     public static object? GetValue(string key, string name) => Store.GetValue(key, name);
 
-    public static void SetDword(string key, string name, uint value) => Store.SetValue(key, name, unchecked((int)value), RegistryValueKind.DWord);
+    public static void SetDword(string key, string name, int value) => Store.SetValue(key, name, value, RegistryValueKind.DWord);
 
     public static void SetString(string key, string name, string value) => Store.SetValue(key, name, value, RegistryValueKind.String);
 
