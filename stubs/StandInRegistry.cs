@@ -70,8 +70,6 @@ public sealed class StandInRegistry : IRegistryStore
         return Enum.Parse<RegistryValueKind>((string)entry["Kind"]!) switch
         {
             RegistryValueKind.DWord => value.GetValue<int>(),
-            RegistryValueKind.QWord => value.GetValue<long>(),
-            RegistryValueKind.MultiString => value.AsArray().Select(v => (string)v!).ToArray(),
             RegistryValueKind.Binary => Convert.FromBase64String((string)value!),
             _ => (string)value!,
         };
@@ -85,9 +83,7 @@ public sealed class StandInRegistry : IRegistryStore
         JsonNode node = value switch
         {
             byte[] bytes => Convert.ToBase64String(bytes),
-            string[] strings => new JsonArray(strings.Select(s => (JsonNode)s!).ToArray()),
             int number => number,
-            long number => number,
             _ => value.ToString()!,
         };
         lock (_gate)

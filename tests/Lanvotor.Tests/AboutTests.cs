@@ -35,8 +35,8 @@ public class AboutTests
         Assert.Equal("Update & Security", updateTab.Header);
     }
 
-    [AvaloniaFact]
-    public async Task ASkippedVersionIsNotOfferedOnStartupUntilShowSkipped()
+    // A feed that offers 2.0.0 to an installed 1.0.0.
+    private static void ServeANewerVersion()
     {
         TestEnvironment.ResetSettings();
         var feed = Path.Combine(TestEnvironment.Sandbox, "feed");
@@ -46,6 +46,12 @@ public class AboutTests
         AppSettings.Current.UpdateFeed = feed;
         var packages = Directory.CreateDirectory(Path.Combine(TestEnvironment.Sandbox, "packages")).FullName;
         AboutViewModel.UpdateManagerFactory = source => new UpdateManager(source, null, new TestVelopackLocator("Lanvotor", "1.0.0", packages, null));
+    }
+
+    [AvaloniaFact]
+    public async Task ASkippedVersionIsNotOfferedOnStartupUntilShowSkipped()
+    {
+        ServeANewerVersion();
         var about = OpenAbout(out _);
 
         await about.CheckUpdateCommand.ExecuteAsync(null);
@@ -62,15 +68,15 @@ public class AboutTests
     }
 
     [AvaloniaFact]
-    public void TheStartupCheckSettingIsSavedAndReadBack()
+    public async Task WithTheStartupCheckOffANewerVersionIsNotOffered()
     {
-        TestEnvironment.ResetSettings();
-        var about = OpenAbout(out _);
-        Assert.True(about.CheckOnStartup);
-
-        about.CheckOnStartup = false;
-
+        ServeANewerVersion();
+        OpenAbout(out _).CheckOnStartup = false;
         AppSettings.Reload();
-        Assert.False(OpenAbout(out _).CheckOnStartup);
+
+        var about = OpenAbout(out _);
+        await about.CheckOnStartupAsync();
+
+        Assert.False(about.HasOffer);
     }
 }

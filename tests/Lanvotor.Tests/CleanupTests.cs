@@ -75,6 +75,23 @@ public class CleanupTests
     }
 
     [Fact]
+    public async Task AnEntryLeavesAnotherProgramsFileAndAnotherEntrysFolder()
+    {
+        var icons = TestEnvironment.CreateFile(Local("IconCache.db"));
+        var vendorIcons = TestEnvironment.CreateFile(Local("SomeVendor", "App", "IconCache.db"));
+        var inet = TestEnvironment.CreateFile(Local("Microsoft", "Windows", "INetCache", "IE", "page.dat"));
+        var outlook = TestEnvironment.CreateFile(Local("Microsoft", "Windows", "INetCache", "Content.Outlook", "mail.tmp"));
+
+        await Ui.Command("cleanup-shell-cache").Run!(new CommandContext(new Progress<string>(), default, new HashSet<string> { "icon-cache" }));
+        await Ui.Command("cleanup-user-temp").Run!(new CommandContext(new Progress<string>(), default, new HashSet<string> { "inet-cache" }));
+
+        Assert.False(File.Exists(icons));
+        Assert.True(File.Exists(vendorIcons));
+        Assert.False(File.Exists(inet));
+        Assert.True(File.Exists(outlook));
+    }
+
+    [Fact]
     public async Task AStoppedServiceIsStartedAgainOnlyIfItRanBefore()
     {
         var services = Path.Combine(Environment.GetEnvironmentVariable("LANVOTOR_STANDIN_STATE")!, "services");

@@ -70,6 +70,7 @@ public class RuleTests
         Assert.EndsWith(Localization.Text("Text.Result.ExplorerRestarted"), item.ResultText);
         await Ui.Run(item);
         Assert.Contains(Localization.Text("Text.Result.NothingToDelete"), item.ResultText);
+        Assert.DoesNotContain(Localization.Text("Text.Result.ExplorerRestarted"), item.ResultText);
     }
 
     [AvaloniaFact]

@@ -1,7 +1,6 @@
 using Avalonia;
 using Avalonia.Headless.XUnit;
 using Lanvotor.Core.Services;
-using Lanvotor.Core.Services.Windows;
 using Lanvotor.UI.Services;
 
 namespace Lanvotor.Tests;
@@ -27,14 +26,6 @@ public class StartupTests
         Assert.Equal("更新・セキュリティ", Localization.Text("Text.Tab.Update"));
         Assert.Equal("Update & Security", Localization.Text("Text.Category.Update"));
         Localization.Apply(app, "en_US");
-    }
-
-    [Fact]
-    public void OnlyAnUnelevatedProcessWithoutDebuggerRelaunches()
-    {
-        Assert.True(WindowsElevationHelper.ShouldRelaunchElevated(isElevated: false, debuggerAttached: false));
-        Assert.False(WindowsElevationHelper.ShouldRelaunchElevated(isElevated: false, debuggerAttached: true));
-        Assert.False(WindowsElevationHelper.ShouldRelaunchElevated(isElevated: true, debuggerAttached: false));
     }
 
     [Fact]

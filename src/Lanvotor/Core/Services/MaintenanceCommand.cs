@@ -22,6 +22,9 @@ public sealed record ResultLine(string? Key, params object[] Args)
 
 public sealed record CommandResult(CommandOutcome Outcome, IReadOnlyList<ResultLine> Lines)
 {
+    /// <summary>False when the command found nothing to change, so Explorer needn't restart.</summary>
+    public bool Changed { get; init; } = true;
+
     public static CommandResult Success(params ResultLine[] lines) => new(CommandOutcome.Success, lines);
 
     public static CommandResult Failure(params ResultLine[] lines) => new(CommandOutcome.Failure, lines);

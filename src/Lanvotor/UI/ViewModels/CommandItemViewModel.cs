@@ -1,4 +1,3 @@
-using System.Collections.ObjectModel;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Lanvotor.Core.Services;
@@ -69,6 +68,9 @@ public sealed partial class CommandItemViewModel : ObservableObject
 
     public string Label => Localization.Text($"Text.Action.{Command.Id}.Label");
 
+    // The status line formats this at each showing, so the command's name follows a language switch.
+    public override string ToString() => Label;
+
     public string Description => Localization.Text($"Text.Action.{Command.Id}.Desc");
 
     public bool RequiresReboot => Command.RequiresReboot;
@@ -131,7 +133,7 @@ public sealed partial class CommandItemViewModel : ObservableObject
             {
                 var value = await Task.Run(() => Command.ReadChoice!(CancellationToken.None));
                 var option = ChoiceOptions.FirstOrDefault(o => o.Option.Value == value);
-                SetState(() => SelectedChoice = option, option != null);
+                SetState(() => SelectedChoice = option, value != null);
             }
         }
         catch (Exception ex)
@@ -219,7 +221,7 @@ public sealed partial class CommandItemViewModel : ObservableObject
             _lastResult = null;
             _explorerRestarted = null;
             RenderResult();
-            _setStatus(startKey, [Label]);
+            _setStatus(startKey, [this]);
             _cancellation = new CancellationTokenSource();
             var context = new CommandContext(new Progress<string>(AppendProgress), _cancellation.Token, SelectedTargets());
             CommandResult result;
@@ -232,7 +234,7 @@ public sealed partial class CommandItemViewModel : ObservableObject
                 LoggerBootstrap.Log.Error($"実行: {Command.Id} が失敗しました", ex);
                 result = CommandResult.Failure(ResultLine.Plain(ex.Message));
             }
-            if (Command.AffectsExplorer && result.Outcome != CommandOutcome.Failure)
+            if (Command.AffectsExplorer && result.Outcome != CommandOutcome.Failure && result.Changed)
             {
                 _explorerRestarted = await ExplorerShell.RestartAsync();
             }
@@ -241,7 +243,7 @@ public sealed partial class CommandItemViewModel : ObservableObject
                 _lastResult = result;
             }
             RenderResult();
-            _setStatus(endKey(result), [Label]);
+            _setStatus(endKey(result), [this]);
             return result.Outcome != CommandOutcome.Failure;
         }
         catch (OperationCanceledException)

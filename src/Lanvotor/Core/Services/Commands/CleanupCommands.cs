@@ -16,6 +16,9 @@ internal static class CleanupCommands
 
     private static CleanupPath Files(string pattern, string variable, params string[] parts) => new(WindowsFolders.Combine(variable, parts), pattern);
 
+    // The folder's own files only: another program's same-named file in a subfolder stays.
+    private static CleanupPath FilesHere(string pattern, string variable, params string[] parts) => Files(pattern, variable, parts) with { Subfolders = false };
+
     private static readonly string[] ChromiumCaches = ["Cache", "Code Cache", "GPUCache", Path.Combine("Service Worker", "CacheStorage"), Path.Combine("Extensions", "Temp")];
 
     private static readonly string[] ElectronCaches = ["Cache", "Code Cache", "GPUCache", "DawnCache", "Crashpad", "logs"];
@@ -30,7 +33,7 @@ internal static class CleanupCommands
                 In("LOCALAPPDATA", "D3DSCache"), In("LOCALAPPDATA", "NVIDIA", "DXCache"),
                 In("LOCALAPPDATA", "NVIDIA", "GLCache"), In("LOCALAPPDATA", "AMD", "DxCache"),
             ]),
-            Target("inet-cache", @"%LOCALAPPDATA%\Microsoft\Windows\INetCache", () => [In("LOCALAPPDATA", "Microsoft", "Windows", "INetCache")]),
+            Target("inet-cache", @"%LOCALAPPDATA%\Microsoft\Windows\INetCache", InetCacheWithoutOutlook),
             Target("ime-cache", @"%LOCALAPPDATA%\Microsoft\IME\15.0\IMEJP\Cache", () => [In("LOCALAPPDATA", "Microsoft", "IME", "15.0", "IMEJP", "Cache")]),
             Target("office-cache", @"%LOCALAPPDATA%\Microsoft\Office\16.0\OfficeFileCache", () => [In("LOCALAPPDATA", "Microsoft", "Office", "16.0", "OfficeFileCache")]),
             Target("outlook-cache", @"%LOCALAPPDATA%\Microsoft\Windows\INetCache\Content.Outlook", () => [In("LOCALAPPDATA", "Microsoft", "Windows", "INetCache", "Content.Outlook")])),
@@ -72,11 +75,11 @@ internal static class CleanupCommands
             Chromium("opera", "Opera", "LOCALAPPDATA", "Opera Software", "Opera Stable")),
         Cleanup("cleanup-shell-cache",
             Target("icon-cache", @"%LOCALAPPDATA%\IconCache.db, Explorer\iconcache_*.db", () =>
-                [Files("IconCache.db", "LOCALAPPDATA"), Files("iconcache_*.db", "LOCALAPPDATA", "Microsoft", "Windows", "Explorer")]),
+                [FilesHere("IconCache.db", "LOCALAPPDATA"), FilesHere("iconcache_*.db", "LOCALAPPDATA", "Microsoft", "Windows", "Explorer")]),
             Target("thumbnail-cache", @"%LOCALAPPDATA%\Microsoft\Windows\Explorer\thumbcache_*.db", () =>
-                [Files("thumbcache_*.db", "LOCALAPPDATA", "Microsoft", "Windows", "Explorer")]),
+                [FilesHere("thumbcache_*.db", "LOCALAPPDATA", "Microsoft", "Windows", "Explorer")]),
             Target("font-cache", "FontCache", () =>
-                [In("SystemRoot", "ServiceProfiles", "LocalService", "AppData", "Local", "FontCache"), Files("FNTCACHE.DAT", "SystemRoot", "System32")],
+                [In("SystemRoot", "ServiceProfiles", "LocalService", "AppData", "Local", "FontCache"), FilesHere("FNTCACHE.DAT", "SystemRoot", "System32")],
                 "FontCache")) with { AffectsExplorer = true },
         Cleanup("cleanup-windows-update-cache",
             Target("download", @"%SystemRoot%\SoftwareDistribution\Download", () => [In("SystemRoot", "SoftwareDistribution", "Download")], "wuauserv", "bits")),
@@ -107,6 +110,20 @@ internal static class CleanupCommands
         id,
         @"%APPDATA%\" + Path.Combine(folder),
         () => ElectronCaches.Select(cache => In("APPDATA", [.. folder, cache])));
+
+    // Content.Outlook is left to the outlook-cache entry, so that unticking it keeps Outlook's cache.
+    private static IEnumerable<CleanupPath> InetCacheWithoutOutlook()
+    {
+        var root = WindowsFolders.Combine("LOCALAPPDATA", "Microsoft", "Windows", "INetCache");
+        if (root == null || !Directory.Exists(root))
+        {
+            return [];
+        }
+        return Directory.GetDirectories(root)
+            .Where(d => Path.GetFileName(d) != "Content.Outlook")
+            .Select(d => new CleanupPath(d))
+            .Prepend(new CleanupPath(root, Subfolders: false));
+    }
 
     // Every profile of the browser: the user-data folder itself (Opera keeps one there), Default and Profile N.
     private static CleanupTarget Chromium(string id, string name, string variable, params string[] userData) => new(id, name, () =>
@@ -156,6 +173,6 @@ internal static class CleanupCommands
             }
         }
         lines.Insert(0, new ResultLine("Text.Result.Freed", CleanupTally.FormatSize(tally.FreedBytes), tally.Skipped));
-        return CommandResult.Of(done, lines.Count - 1, lines);
+        return CommandResult.Of(done, lines.Count - 1, lines) with { Changed = tally.FreedBytes > 0 };
     }
 }

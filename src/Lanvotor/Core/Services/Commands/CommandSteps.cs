@@ -85,5 +85,5 @@ internal static class CommandSteps
 
     /// <summary>The lines of what a command deleted, or that there was nothing to delete.</summary>
     public static CommandResult Deleted(IReadOnlyCollection<ResultLine> lines)
-        => CommandResult.Success(lines.Count == 0 ? [new ResultLine("Text.Result.NothingToDelete")] : [.. lines]);
+        => CommandResult.Success(lines.Count == 0 ? [new ResultLine("Text.Result.NothingToDelete")] : [.. lines]) with { Changed = lines.Count > 0 };
 }

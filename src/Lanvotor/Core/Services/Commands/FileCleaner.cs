@@ -2,8 +2,8 @@ using System.Runtime.InteropServices;
 
 namespace Lanvotor.Core.Services;
 
-/// <summary>Files of one place to delete: those matching Pattern under Root and its subfolders.</summary>
-public sealed record CleanupPath(string? Root, string Pattern = "*");
+/// <summary>Files of one place to delete: those matching Pattern under Root, and its subfolders' unless Subfolders is false.</summary>
+public sealed record CleanupPath(string? Root, string Pattern = "*", bool Subfolders = true);
 
 /// <summary>What a cleanup freed and skipped.</summary>
 public sealed class CleanupTally
@@ -25,7 +25,7 @@ public sealed class CleanupTally
 /// Deletes files, skipping and counting those in use. Folder links are not followed, so nothing
 /// outside the place named is reached.
 /// </summary>
-public static partial class FileCleaner
+public static class FileCleaner
 {
     private static readonly EnumerationOptions Walk = new()
     {
@@ -34,18 +34,20 @@ public static partial class FileCleaner
         AttributesToSkip = FileAttributes.ReparsePoint,
     };
 
+    private static readonly EnumerationOptions Here = new() { IgnoreInaccessible = true };
+
     public static void Clean(CleanupPath place, CleanupTally tally, CancellationToken token, bool deleteAtRebootWhenHeld = false)
     {
         if (place.Root == null || !Directory.Exists(place.Root))
         {
             return;
         }
-        foreach (var file in Directory.EnumerateFiles(place.Root, place.Pattern, Walk))
+        foreach (var file in Directory.EnumerateFiles(place.Root, place.Pattern, place.Subfolders ? Walk : Here))
         {
             token.ThrowIfCancellationRequested();
             DeleteFile(file, tally, deleteAtRebootWhenHeld);
         }
-        if (place.Pattern == "*")
+        if (place.Pattern == "*" && place.Subfolders)
         {
             // Emptied subfolders go too, deepest first; the place itself stays.
             foreach (var folder in Directory.EnumerateDirectories(place.Root, "*", Walk).OrderByDescending(f => f.Length))
@@ -71,6 +73,8 @@ public static partial class FileCleaner
             {
                 length = stream.Length;
             }
+            // Windows refuses to delete a read-only file, which package caches often hold.
+            File.SetAttributes(file, File.GetAttributes(file) & ~FileAttributes.ReadOnly);
             File.Delete(file);
             tally.FreedBytes += length;
         }

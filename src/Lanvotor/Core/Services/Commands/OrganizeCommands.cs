@@ -23,7 +23,7 @@ internal static class OrganizeCommands
         var jumpList = WindowsFolders.Combine("APPDATA", "Microsoft", "Windows", "Recent", "AutomaticDestinations", QuickAccessJumpList);
         if (jumpList != null && File.Exists(jumpList) && WindowsFolders.AppData is { } data)
         {
-            var backup = Path.Combine(data, "Backups", $"{QuickAccessJumpList}.{DateTime.Now:yyyyMMddHHmmss}");
+            var backup = Path.Combine(data, "Backups", $"{QuickAccessJumpList}.{DateTime.Now:yyyyMMddHHmmssfff}");
             Directory.CreateDirectory(Path.GetDirectoryName(backup)!);
             File.Copy(jumpList, backup);
             ctx.Progress.Report(backup);
