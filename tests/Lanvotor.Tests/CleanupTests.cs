@@ -82,8 +82,8 @@ public class CleanupTests
         var inet = TestEnvironment.CreateFile(Local("Microsoft", "Windows", "INetCache", "IE", "page.dat"));
         var outlook = TestEnvironment.CreateFile(Local("Microsoft", "Windows", "INetCache", "Content.Outlook", "mail.tmp"));
 
-        await Ui.Command("cleanup-shell-cache").Run!(new CommandContext(new Progress<string>(), default, new HashSet<string> { "icon-cache" }));
-        await Ui.Command("cleanup-user-temp").Run!(new CommandContext(new Progress<string>(), default, new HashSet<string> { "inet-cache" }));
+        await Ui.RunCommand("cleanup-shell-cache", "icon-cache");
+        await Ui.RunCommand("cleanup-user-temp", "inet-cache");
 
         Assert.False(File.Exists(icons));
         Assert.True(File.Exists(vendorIcons));
@@ -98,9 +98,8 @@ public class CleanupTests
         TestEnvironment.CreateFile(Path.Combine(services, "bits"), "STOPPED");
         File.Delete(Path.Combine(services, "wuauserv"));
         var download = TestEnvironment.CreateFile(Path.Combine(Environment.GetEnvironmentVariable("SystemRoot")!, "SoftwareDistribution", "Download", "u.cab"));
-        var command = Ui.Command("cleanup-windows-update-cache");
 
-        var result = await command.Run!(new CommandContext(new Progress<string>(), default, new HashSet<string> { "download" }));
+        var result = await Ui.RunCommand("cleanup-windows-update-cache", "download");
 
         Assert.Equal(CommandOutcome.Success, result.Outcome);
         Assert.False(File.Exists(download));

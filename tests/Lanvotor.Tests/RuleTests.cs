@@ -107,7 +107,7 @@ public class RuleTests
             WindowsRegistry.SetDword($@"{pci}\{device}\{msi}", "MessageNumberLimit", 1);
         }
 
-        await Ui.Command("nvidia-msi-fix").Run!(new CommandContext(new Progress<string>(), default, new HashSet<string>()));
+        await Ui.RunCommand("nvidia-msi-fix");
 
         Assert.Null(WindowsRegistry.GetValue($@"{pci}\VEN_10DE&DEV_2684\4&1\{msi}", "MessageNumberLimit"));
         Assert.NotNull(WindowsRegistry.GetValue($@"{pci}\VEN_10DE&DEV_22BA\4&2\{msi}", "MessageNumberLimit"));

@@ -97,6 +97,10 @@ public static class Ui
         .SelectMany(c => c.Commands)
         .First(c => c.Id == id);
 
+    /// <summary>Runs a command of the catalogue without the window, with these checklist entries ticked.</summary>
+    public static Task<Lanvotor.Core.Services.CommandResult> RunCommand(string id, params string[] selected)
+        => Command(id).Run!(new Lanvotor.Core.Services.CommandContext(new Progress<string>(), default, selected.ToHashSet()));
+
     /// <summary>Presses Run and waits for the command to end.</summary>
     public static async Task Run(Lanvotor.UI.ViewModels.CommandItemViewModel item)
     {
