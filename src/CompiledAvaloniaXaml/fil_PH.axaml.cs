@@ -188,7 +188,7 @@ namespace CompiledAvaloniaXaml
             // The escaped quotes insert literal quotation marks around the name of the
             // launch-prefetch item. That quoted name should match the Label of
             // mmagent-launch-prefetch, or the cross-reference points at nothing.
-            dictionary.Add("Text.Action.mmagent-operation-api.Desc", "Pinipili kung ilang file ang ginagamit sa pagre-record ng operation recorder API ng SysMain (dating Superfetch). Para ito sa mga tool sa benchmarking at pagsusuri ng performance, at hindi ginagamit sa karaniwang paggamit. Mas maliit na bilang, mas mababa ang bigat ng pagre-record at paggamit ng disk. Upang ihinto ang mismong feature, i-off ang pangunahing item na \"Prefetch sa paglulunsad ng app\" - kasabay ng prefetch subsystem na-didisable ang API na ito at hindi ito maaaring i-disable nang mag-isa.");
+            dictionary.Add("Text.Action.mmagent-operation-api.Desc", "Pinipili kung ilang file ang ginagamit sa pagre-record ng operation recorder API ng SysMain (dating Superfetch). Para ito sa mga tool sa benchmarking at pagsusuri ng performance, at hindi ginagamit sa karaniwang paggamit. Mas maliit na bilang, mas mababa ang bigat ng pagre-record at paggamit ng disk. Upang ihinto ang mismong feature, i-off ang pangunahing item na \"Prefetching ng paglunsad ng application\" - kasabay ng prefetch subsystem na-didisable ang API na ito at hindi ito maaaring i-disable nang mag-isa.");
             // Not an action text. This label marks the default choice in a selection, and it is
             // lowercase so it can sit inside other text.
             dictionary.Add("Text.Choice.Default", "default");

@@ -187,7 +187,7 @@ namespace CompiledAvaloniaXaml
             // Text.Choice.Default entry that follows labels the choice that leaves the Windows
             // default in place.
             dictionary.Add("Text.Action.mmagent-operation-api.Label", "Operation Recorder API");
-            dictionary.Add("Text.Action.mmagent-operation-api.Desc", "Memilih berapa banyak berkas yang dipakai API perekam operasi SysMain (dulu Superfetch) untuk merekam. Fitur ini ditujukan bagi alat benchmark dan analisis performa, dan tidak dipakai dalam penggunaan biasa. Angka yang lebih kecil mengurangi beban perekaman dan pemakaian disk. Untuk menghentikan fiturnya sendiri, matikan item induk \"Prapengambilan peluncuran aplikasi\" - API ini dinonaktifkan bersama subsistem prapengambilan dan tidak dapat dinonaktifkan sendiri.");
+            dictionary.Add("Text.Action.mmagent-operation-api.Desc", "Memilih berapa banyak berkas yang dipakai API perekam operasi SysMain (dulu Superfetch) untuk merekam. Fitur ini ditujukan bagi alat benchmark dan analisis performa, dan tidak dipakai dalam penggunaan biasa. Angka yang lebih kecil mengurangi beban perekaman dan pemakaian disk. Untuk menghentikan fiturnya sendiri, matikan item induk \"Prefetch peluncuran aplikasi\" - API ini dinonaktifkan bersama subsistem prapengambilan dan tidak dapat dinonaktifkan sendiri.");
             // Sits among the action entries but is a standalone choice label, not an action text.
             dictionary.Add("Text.Choice.Default", "bawaan");
             dictionary.Add("Text.Action.mmagent-launch-prefetch.Label", "Prefetch peluncuran aplikasi");

@@ -188,7 +188,7 @@ namespace CompiledAvaloniaXaml
             // The text tells the user this API cannot be switched off by itself and points to the
             // launch-prefetch item by its visible name. If the Label at that key is reworded, this
             // quoted name needs to change with it.
-            rootInstance.Add ("Text.Action.mmagent-operation-api.Desc", "Sceglie quanti file usa per la registrazione l'API di registrazione delle operazioni di SysMain (già Superfetch). È pensata per strumenti di benchmark e analisi delle prestazioni e non viene usata nell'uso normale. Un numero più basso riduce il carico di registrazione e lo spazio su disco. Per fermare la funzione stessa, disattiva la voce principale \"Precaricamento all'avvio delle applicazioni\": questa API viene disattivata insieme al sottosistema di precaricamento e non può essere disattivata da sola.");
+            rootInstance.Add ("Text.Action.mmagent-operation-api.Desc", "Sceglie quanti file usa per la registrazione l'API di registrazione delle operazioni di SysMain (già Superfetch). È pensata per strumenti di benchmark e analisi delle prestazioni e non viene usata nell'uso normale. Un numero più basso riduce il carico di registrazione e lo spazio su disco. Per fermare la funzione stessa, disattiva la voce principale \"Precaricamento dell'avvio delle applicazioni\": questa API viene disattivata insieme al sottosistema di precaricamento e non può essere disattivata da sola.");
             // This key sits among the action entries but is a shared choice label rather than an
             // action, so it has no Label or Desc pair.
             rootInstance.Add ("Text.Choice.Default", "predefinito");

@@ -169,7 +169,7 @@ namespace CompiledAvaloniaXaml
             resources.Add("Text.Action.mmagent-page-combining.Label", "页面合并");
             resources.Add("Text.Action.mmagent-page-combining.Desc", "将内容相同的内存页面合并为一个，消除重复。运行多个同类应用时可节省内存。推荐：ON（部分版本默认 OFF）。");
             resources.Add("Text.Action.mmagent-operation-api.Label", "Operation Recorder API");
-            resources.Add("Text.Action.mmagent-operation-api.Desc", "选择 SysMain（原 Superfetch）的操作记录器 API 用于记录的文件数量。该功能面向基准测试和性能分析工具，日常使用中用不到。数值越小，记录负载和磁盘占用越低。若要停用功能本身，请将上级项目「应用启动预读」设为 OFF —— 该 API 随预读子系统一同被禁用，无法单独禁用。");
+            resources.Add("Text.Action.mmagent-operation-api.Desc", "选择 SysMain（原 Superfetch）的操作记录器 API 用于记录的文件数量。该功能面向基准测试和性能分析工具，日常使用中用不到。数值越小，记录负载和磁盘占用越低。若要停用功能本身，请将上级项目「应用程序启动预取」设为 OFF —— 该 API 随预读子系统一同被禁用，无法单独禁用。");
             // This is a shared label for a default choice and is not tied to a single action. It
             // sits among the MMAgent entries but has no action id in its key.
             resources.Add("Text.Choice.Default", "默认");
