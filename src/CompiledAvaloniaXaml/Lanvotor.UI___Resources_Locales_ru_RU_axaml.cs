@@ -15,7 +15,7 @@ namespace CompiledAvaloniaXaml
         /// same dictionary, or on one that already holds any of these keys, fails partway through
         /// and leaves the earlier entries in place.
         /// </summary>
-        public static void PopulateStrings(global::System.IServiceProvider serviceProvider, ResourceDictionary resources)
+        public static void PopulateRussianStrings(global::System.IServiceProvider serviceProvider, ResourceDictionary resources)
         {
             // The context is tied to the ru_RU resource URI and one shared service singleton.
             // Nested loads resolve relative references and services through this context, so it

@@ -9,17 +9,15 @@ namespace CompiledAvaloniaXaml
         /// match the key exactly. Calling this twice on the same dictionary fails on the first key
         /// that is already present.
         /// </summary>
-        public static void PopulateResources(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary)
+        public static void PopulateEnglishStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resources)
         {
             // Reserves room for exactly the 176 entries added below, so the dictionary grows once
             // rather than repeatedly. If entries are added or removed, change this number to
             // match. A wrong count only affects how the dictionary grows, not which entries it
             // holds.
-            dictionary.EnsureCapacity(dictionary.Count + 176);
-            // Entries are added through the generic IDictionary view, whose Add throws on a
-            // duplicate key instead of overwriting it. Every key below must therefore be unique,
-            // and so must any key already in the dictionary.
-            global::System.Collections.Generic.IDictionary<object, object> resources = dictionary;
+            resources.EnsureCapacity(resources.Count + 176);
+            // Add throws on a duplicate key instead of overwriting it. Every key below must
+            // therefore be unique, and so must any key already in the dictionary.
 
             // Tab headers. The "Text.Tab.Version" key holds the About text, so renaming the key or
             // the text on its own changes only one side.
@@ -279,7 +277,7 @@ namespace CompiledAvaloniaXaml
         public static global::Avalonia.Controls.ResourceDictionary BuildResourceDictionary(global::System.IServiceProvider serviceProvider)
         {
             var dictionary = new global::Avalonia.Controls.ResourceDictionary();
-            PopulateResources(serviceProvider, dictionary);
+            PopulateEnglishStrings(serviceProvider, dictionary);
             return dictionary;
         }
     }

@@ -180,7 +180,7 @@ public partial class ResourceDictionaryFactory
     };
 
     // Fills the zh_TW locale dictionary: merges the shared dictionary first, then adds the localized texts.
-    public static void PopulateDictionary2(IServiceProvider serviceProvider, ResourceDictionary dictionary)
+    public static void PopulateTraditionalChineseStrings(IServiceProvider serviceProvider, ResourceDictionary dictionary)
     {
         // The dictionary built by BuildResourceDictionary is merged in rather than copied.
         // Resource lookup checks this dictionary's own entries before its merged dictionaries, so

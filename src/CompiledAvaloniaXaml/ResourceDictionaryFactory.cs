@@ -9,7 +9,7 @@ namespace CompiledAvaloniaXaml
         /// list still resolve from the shared set. The method adds keys and never clears, so
         /// calling it twice on the same dictionary fails on the first duplicate key.
         /// </summary>
-        public static void Populate(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
+        public static void PopulateSpanishStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/es_ES.axaml");
             context.RootObject = resourceDictionary;

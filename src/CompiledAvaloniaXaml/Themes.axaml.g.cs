@@ -9,12 +9,9 @@ namespace CompiledAvaloniaXaml
     using Avalonia.Styling;
     public partial class ResourceDictionaryFactory
     {
-        public static void Populate2(global::System.IServiceProvider c, global::Avalonia.Controls.ResourceDictionary e)
+        public static void PopulateTheme(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary root)
         {
-            var root = e;
             root.EnsureCapacity((root.Count + 9));
-            var lightThemes = root.ThemeDictionaries;
-            var lightVariant = global::Avalonia.Styling.ThemeVariant.Light;
             var light = new global::Avalonia.Controls.ResourceDictionary();
             light.EnsureCapacity((light.Count + 16));
             ((global::Avalonia.Controls.IThemeVariantProvider)light).Key = global::Avalonia.Styling.ThemeVariant.Light;
@@ -34,9 +31,7 @@ namespace CompiledAvaloniaXaml
             light.Add(("SystemAccentColorLight1"), global::Avalonia.Media.Color.FromUInt32(4282424575u));
             light.Add(("SystemAccentColorLight2"), global::Avalonia.Media.Color.FromUInt32(4285445375u));
             light.Add(("SystemAccentColorLight3"), global::Avalonia.Media.Color.FromUInt32(4288531967u));
-            lightThemes.Add(lightVariant, light);
-            var darkThemes = root.ThemeDictionaries;
-            var darkVariant = global::Avalonia.Styling.ThemeVariant.Dark;
+            root.ThemeDictionaries.Add(global::Avalonia.Styling.ThemeVariant.Light, light);
             var dark = new global::Avalonia.Controls.ResourceDictionary();
             dark.EnsureCapacity((dark.Count + 45));
             ((global::Avalonia.Controls.IThemeVariantProvider)dark).Key = global::Avalonia.Styling.ThemeVariant.Dark;
@@ -85,49 +80,41 @@ namespace CompiledAvaloniaXaml
             dark.Add(("SystemChromeAltHighColor"), global::Avalonia.Media.Color.FromUInt32(4280032286u));
             dark.Add(("SystemChromeMediumLowColor"), global::Avalonia.Media.Color.FromUInt32(4281084974u));
             dark.Add(("SystemChromeHighColor"), global::Avalonia.Media.Color.FromUInt32(4282006076u));
-            darkThemes.Add(darkVariant, dark);
+            root.ThemeDictionaries.Add(global::Avalonia.Styling.ThemeVariant.Dark, dark);
             root.AddDeferred(("Brush.Window"), (_) => {
                 return new global::Avalonia.Media.Immutable.ImmutableLinearGradientBrush(new global::Avalonia.Media.Immutable.ImmutableGradientStop[]{new global::Avalonia.Media.Immutable.ImmutableGradientStop(0, new global::Avalonia.Media.Color(255, 25, 25, 25)), new global::Avalonia.Media.Immutable.ImmutableGradientStop(1, new global::Avalonia.Media.Color(255, 31, 31, 31))}, 1, null, null, global::Avalonia.Media.GradientSpreadMethod.Pad, new global::Avalonia.RelativePoint(0, 0, global::Avalonia.RelativeUnit.Relative), new global::Avalonia.RelativePoint(1, 1, global::Avalonia.RelativeUnit.Relative));
             });
             root.AddDeferred(("Brush.Container"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 36, 36, 36));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 36, 36, 36));
             });
             root.AddDeferred(("Brush.ContainerAlt"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 44, 44, 44));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 44, 44, 44));
             });
             root.AddDeferred(("Brush.FG1"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 213, 213, 213));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 213, 213, 213));
             });
             root.AddDeferred(("Brush.FG2"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 117, 117, 117));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 117, 117, 117));
             });
             root.AddDeferred(("Brush.Border"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(39, 255, 255, 255));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(39, 255, 255, 255));
             });
             root.AddDeferred(("Brush.SidebarHover"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(18, 255, 255, 255));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(18, 255, 255, 255));
             });
             root.AddDeferred(("Brush.SidebarSelected"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(33, 255, 255, 255));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(33, 255, 255, 255));
             });
             root.AddDeferred(("Brush.Accent"), (_) => {
-                var __value = new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 255, 176, 0));
-                return __value;
+                return new global::Avalonia.Media.Immutable.ImmutableSolidColorBrush(new global::Avalonia.Media.Color(255, 255, 176, 0));
             });
         }
         
-        public static global::Avalonia.Controls.ResourceDictionary Create(global::System.IServiceProvider c)
+        public static global::Avalonia.Controls.ResourceDictionary CreateTheme(global::System.IServiceProvider serviceProvider)
         {
-            var e = new global::Avalonia.Controls.ResourceDictionary();
-            Populate2(c, e);
-            return e;
+            var dictionary = new global::Avalonia.Controls.ResourceDictionary();
+            PopulateTheme(serviceProvider, dictionary);
+            return dictionary;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace CompiledAvaloniaXaml
         /// pattern such as Text.Tab.*, Text.Status.* or Text.Action.&lt;id&gt;.Label and .Desc. Any
         /// key missing here is looked up in the merged base dictionary instead.
         /// </summary>
-        public static void PopulateResources2(IServiceProvider serviceProvider, ResourceDictionary dictionary)
+        public static void PopulateFilipinoStrings(IServiceProvider serviceProvider, ResourceDictionary dictionary)
         {
             // The base dictionary is merged before the local entries are added. Avalonia checks a
             // dictionary's own entries before its merged dictionaries, so every key added below

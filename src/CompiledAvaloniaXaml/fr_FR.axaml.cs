@@ -19,7 +19,7 @@ public partial class ResourceDictionaryFactory
     /// so running this twice on the same dictionary fails on the first key rather than overwriting
     /// it.
     /// </summary>
-    public static void PopulateResources3(global::System.IServiceProvider sp, Avalonia.Controls.ResourceDictionary resources)
+    public static void PopulateFrenchStrings(global::System.IServiceProvider sp, Avalonia.Controls.ResourceDictionary resources)
     {
         // The context carries the service provider, the shared singleton and the avares URI of
         // this locale file. Nested objects resolve relative resources and report errors against

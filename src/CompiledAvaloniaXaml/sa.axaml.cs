@@ -12,7 +12,7 @@ namespace CompiledAvaloniaXaml
         /// calls below run in a fixed order: context setup, parent push, capacity reserve, merge,
         /// entries, parent pop, name scope.
         /// </summary>
-        public static void PopulateDictionary(global::System.IServiceProvider sp1, global::Avalonia.Controls.ResourceDictionary rootResourceDictionary)
+        public static void PopulateSanskritStrings(global::System.IServiceProvider sp1, global::Avalonia.Controls.ResourceDictionary rootResourceDictionary)
         {
             // The context carries the service provider, the singleton service holder and the
             // locale's resource URI. Nested builds use it to resolve services and relative

@@ -2,7 +2,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ResourceDictionaryFactory
     {
-        public static void PopulateLocale2(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
+        public static void PopulateTamilStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
         {
             var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ta_IN.axaml") { RootObject = resourceDictionary, IntermediateRoot = resourceDictionary };
             global::Avalonia.Controls.ResourceDictionary rootResourceDictionary = resourceDictionary;

@@ -5,7 +5,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ResourceDictionaryFactory
     {
-        public static void PopulateResources4(IServiceProvider serviceProvider, ResourceDictionary resources)
+        public static void PopulateSimplifiedChineseStrings(IServiceProvider serviceProvider, ResourceDictionary resources)
         {
             // The shared dictionary is merged before any local key is added. Lookups search a
             // dictionary's own entries before its merged dictionaries, so any key defined below

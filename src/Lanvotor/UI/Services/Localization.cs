@@ -41,20 +41,20 @@ public static class Localization
         ["en_US"] = (_, _) => { },
         ["ja_JP"] = (sp, d) => d.MergedDictionaries.Add(ResourceDictionaryFactory.CreateJapaneseLocale(sp)),
         ["de_DE"] = ResourceDictionaryFactory.PopulateGermanStrings,
-        ["es_ES"] = ResourceDictionaryFactory.Populate,
-        ["fil_PH"] = ResourceDictionaryFactory.PopulateResources2,
-        ["fr_FR"] = ResourceDictionaryFactory.PopulateResources3,
+        ["es_ES"] = ResourceDictionaryFactory.PopulateSpanishStrings,
+        ["fil_PH"] = ResourceDictionaryFactory.PopulateFilipinoStrings,
+        ["fr_FR"] = ResourceDictionaryFactory.PopulateFrenchStrings,
         ["id_ID"] = ResourceDictionaryFactory.PopulateIndonesianLocale,
         ["it_IT"] = ResourceDictionaryFactory.PopulateItalian,
         ["la"] = ResourceDictionaryFactory.PopulateLatinResources,
         ["pt_BR"] = (_, d) => d.MergedDictionaries.Add(
             (ResourceDictionary)AvaloniaXamlLoader.Load(new Uri("avares://Lanvotor.UI/Resources/Locales/pt_BR.axaml"))),
-        ["ru_RU"] = ResourceDictionaryFactory.PopulateStrings,
-        ["sa"] = ResourceDictionaryFactory.PopulateDictionary,
-        ["ta_IN"] = ResourceDictionaryFactory.PopulateLocale2,
+        ["ru_RU"] = ResourceDictionaryFactory.PopulateRussianStrings,
+        ["sa"] = ResourceDictionaryFactory.PopulateSanskritStrings,
+        ["ta_IN"] = ResourceDictionaryFactory.PopulateTamilStrings,
         ["uk_UA"] = ResourceDictionaryFactory.LoadUkrainianStrings,
-        ["zh_CN"] = ResourceDictionaryFactory.PopulateResources4,
-        ["zh_TW"] = ResourceDictionaryFactory.PopulateDictionary2,
+        ["zh_CN"] = ResourceDictionaryFactory.PopulateSimplifiedChineseStrings,
+        ["zh_TW"] = ResourceDictionaryFactory.PopulateTraditionalChineseStrings,
     };
 
     private static ResourceDictionary? _locale;
@@ -88,7 +88,7 @@ public static class Localization
     public static void Install(Application app, string key)
     {
         var provider = XamlIlRuntimeHelpers.CreateRootServiceProviderV2();
-        app.Resources.MergedDictionaries.Add(ResourceDictionaryFactory.Create(provider));
+        app.Resources.MergedDictionaries.Add(ResourceDictionaryFactory.CreateTheme(provider));
         app.Resources.MergedDictionaries.Add(ResourceDictionaryFactory.BuildResourceDictionary(provider));
         Apply(app, key);
     }
