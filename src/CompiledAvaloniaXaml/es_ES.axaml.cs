@@ -9,25 +9,18 @@ namespace CompiledAvaloniaXaml
         /// list still resolve from the shared set. The method adds keys and never clears, so
         /// calling it twice on the same dictionary fails on the first duplicate key.
         /// </summary>
-        public static void PopulateSpanishStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
+        public static void PopulateSpanishStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             var context = new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/es_ES.axaml");
-            context.RootObject = resourceDictionary;
-            context.IntermediateRoot = resourceDictionary;
-            var root = resourceDictionary;
-            var parent = root;
-            context.PushParent(parent);
-            var dictionary = parent;
-            parent = dictionary as global::Avalonia.Controls.ResourceDictionary;
-            if (parent != null)
-            {
-                // Reserves room for the entries added below before any of them are inserted, so
-                // the dictionary grows once instead of resizing repeatedly. The figure is added to
-                // the current count, so entries already present are kept and still fit. If more
-                // keys are added below than reserved, the dictionary simply grows again; nothing
-                // breaks, it only loses the single allocation.
-                parent.EnsureCapacity(parent.Count + 169);
-            }
+            context.RootObject = dictionary;
+            context.IntermediateRoot = dictionary;
+            context.PushParent(dictionary);
+            // Reserves room for the entries added below before any of them are inserted, so
+            // the dictionary grows once instead of resizing repeatedly. The figure is added to
+            // the current count, so entries already present are kept and still fit. If more
+            // keys are added below than reserved, the dictionary simply grows again; nothing
+            // breaks, it only loses the single allocation.
+            dictionary.EnsureCapacity(dictionary.Count + 169);
             // The base dictionary is merged before any local key is added. Keys added directly to
             // this dictionary take precedence over the same keys in merged dictionaries, so a text
             // defined both here and in the base shows the Spanish value. The base is built with a
@@ -278,7 +271,7 @@ namespace CompiledAvaloniaXaml
             // A resource dictionary is not a styled element, so this branch is skipped here. The
             // same check appears in every loader of this kind so one pattern serves both controls
             // and dictionaries.
-            if ((object)root is global::Avalonia.StyledElement styledElement)
+            if ((object)dictionary is global::Avalonia.StyledElement styledElement)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(styledElement, context.AvaloniaNameScope);
             }

@@ -8,36 +8,28 @@ namespace CompiledAvaloniaXaml
         /// Each key below is added with Add, so if the root already holds any of them, the call
         /// throws part-way and leaves the root partly filled.
         /// </summary>
-        public static void PopulateIndonesianLocale(global::System.IServiceProvider sp, global::Avalonia.Controls.ResourceDictionary rootInstance)
+        public static void PopulateIndonesianLocale(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary)
         {
             // The base URI ties relative resource references resolved through this context to the
             // locale file's location inside the application assets. The name scope array seeds the
             // context with the root service provider singleton.
-            var context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(sp, /*NAMESCOPES*/new object[]{SingletonServiceHolder.Singleton}, /*baseUri*/ "avares://Lanvotor.UI/Resources/Locales/id_ID.axaml");
+            var context = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, /*NAMESCOPES*/new object[]{SingletonServiceHolder.Singleton}, /*baseUri*/ "avares://Lanvotor.UI/Resources/Locales/id_ID.axaml");
             // Root and intermediate root both point at the caller's dictionary, so services
             // resolved through the context see that dictionary as the object being built.
-            context.RootObject = rootInstance;
-            context.IntermediateRoot = rootInstance;
-            object rootObject = rootInstance;
-            global::Avalonia.Controls.ResourceDictionary target;
-            global::Avalonia.Controls.ResourceDictionary root = (global::Avalonia.Controls.ResourceDictionary)rootObject;
+            context.RootObject = dictionary;
+            context.IntermediateRoot = dictionary;
             // Pushed so that the parent stack reflects the dictionary while its contents are
             // built. It must stay balanced with the PopParent call after the last entry.
-            context.PushParent(root);
-            target = (global::Avalonia.Controls.ResourceDictionary)root;
-            global::Avalonia.Controls.ResourceDictionary collection;
-            // The same instance is reachable as target, collection and dictionary. Every Add below
-            // writes into the caller's root.
-            var dictionary = collection = (global::Avalonia.Controls.ResourceDictionary)target;
+            context.PushParent(dictionary);
             // Reserves room for exactly the 169 entries added below, on top of whatever the root
             // already holds. Adding or removing a key without changing this number only affects
             // preallocation, not correctness.
-            if (collection is not null) collection.EnsureCapacity(collection.Count + 169);
+            dictionary.EnsureCapacity(dictionary.Count + 169);
             // The base dictionary is merged before the local keys are added. On lookup a
             // dictionary's own entries are searched before its merged dictionaries, so any key
             // defined both here and in the base resolves to the Indonesian text. Base-only keys
             // still fall through to the base.
-            collection.MergedDictionaries.Add(
+            dictionary.MergedDictionaries.Add(
             BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(context)));
             // Keys follow the pattern Text.Area.Name. Views look them up by the exact string, so a
             // renamed key silently loses its text. The same key may not appear twice here, because
@@ -248,9 +240,9 @@ namespace CompiledAvaloniaXaml
             // Balances the PushParent call before the entries. It must run after the last Add so
             // the parent stack is restored for the caller.
             context.PopParent();
-            if (rootObject is global::Avalonia.StyledElement __styledElement)
+            if ((object)dictionary is global::Avalonia.StyledElement styledElement)
             {
-                global::Avalonia.Controls.NameScope.SetNameScope(__styledElement, context.AvaloniaNameScope);
+                global::Avalonia.Controls.NameScope.SetNameScope(styledElement, context.AvaloniaNameScope);
             }
             // Seals the name scope once building is finished, so no further names can be
             // registered in it.

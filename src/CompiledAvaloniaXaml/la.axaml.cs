@@ -33,7 +33,7 @@ namespace CompiledAvaloniaXaml
             // resolve through the merged dictionary. The base dictionary is built with a root
             // service provider derived from this context, so it shares the same services while
             // loading.
-            dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)BuildResourceDictionary(XamlIlRuntimeHelpers.CreateRootServiceProviderV3((System.IServiceProvider)context)));
+            dictionary.MergedDictionaries.Add(BuildResourceDictionary(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(context)));
             ((System.Collections.Generic.IDictionary<object, object>)dictionary).Add((object)"Text.Tab.Update", (object)"Renovatio & Securitas");
             ((System.Collections.Generic.IDictionary<object, object>)dictionary).Add((object)"Text.Tab.Cleanup", (object)"Purgatio");
             ((System.Collections.Generic.IDictionary<object, object>)dictionary).Add((object)"Text.Tab.Repair", (object)"Reparatio");

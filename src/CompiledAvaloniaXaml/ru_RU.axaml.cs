@@ -20,7 +20,7 @@ namespace CompiledAvaloniaXaml
             // The context is tied to the ru_RU resource URI and one shared service singleton.
             // Nested loads resolve relative references and services through this context, so it
             // must exist before the merged dictionary is built below.
-            global::XamlIlContext.Context<ResourceDictionary> context = new global::XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { ResourceDictionaryFactory.SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ru_RU.axaml");
+            var context = new global::XamlIlContext.Context<ResourceDictionary>(serviceProvider, new object[] { ResourceDictionaryFactory.SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ru_RU.axaml");
             // RootObject and IntermediateRoot both point at the target dictionary, so anything
             // resolved during the load sees this dictionary as the document root and not a
             // temporary object.
@@ -42,7 +42,7 @@ namespace CompiledAvaloniaXaml
             // the dictionary itself takes precedence over the same key in a merged dictionary, so
             // any string defined below overrides a matching key from BuildResourceDictionary. This
             // happens whatever the order of the two steps.
-            resources.MergedDictionaries.Add((IResourceProvider)BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(context)));
+            resources.MergedDictionaries.Add(BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(context)));
             // ResourceDictionary is used through IDictionary so that each Add goes straight into
             // the dictionary's key/value storage. Keys are compared as plain objects, so the case
             // and spelling must match exactly what the views look up.
@@ -240,11 +240,10 @@ namespace CompiledAvaloniaXaml
             // This closes the PushParent from the start of the method. Without it the context
             // would still report this dictionary as the parent after the load.
             context.PopParent();
-            global::Avalonia.StyledElement styledRoot;
-            // A ResourceDictionary is not a StyledElement, so this cast yields null for the
+            // A ResourceDictionary is not a StyledElement, so this check fails for the
             // dictionary passed in here and the name scope is not attached. The check keeps the
             // same code path valid for roots that are styled elements.
-            if ((styledRoot = (object)resources as global::Avalonia.StyledElement) != null) {
+            if ((object)resources is global::Avalonia.StyledElement styledRoot) {
                 global::Avalonia.Controls.NameScope.SetNameScope(styledRoot, context.AvaloniaNameScope);
             }
             // The name scope is completed even when it was not attached, so later lookups against

@@ -2,19 +2,14 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ResourceDictionaryFactory
     {
-        public static void PopulateTamilStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary resourceDictionary)
+        public static void PopulateTamilStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary)
         {
-            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ta_IN.axaml") { RootObject = resourceDictionary, IntermediateRoot = resourceDictionary };
-            global::Avalonia.Controls.ResourceDictionary rootResourceDictionary = resourceDictionary;
-            var parent = rootResourceDictionary;
-            ctx.PushParent(parent);
+            var ctx = new global::XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, new object[] { SingletonServiceHolder.Singleton }, "avares://Lanvotor.UI/Resources/Locales/ta_IN.axaml") { RootObject = dictionary, IntermediateRoot = dictionary };
+            ctx.PushParent(dictionary);
             {
-                var dictionary = parent;
-                var initDictionary = dictionary as global::Avalonia.Controls.ResourceDictionary;
-                if (null != initDictionary)
-                    initDictionary.EnsureCapacity(initDictionary.Count + 169);
+                dictionary.EnsureCapacity(dictionary.Count + 169);
                 dictionary.MergedDictionaries.Add(
-                    (global::Avalonia.Controls.IResourceProvider)BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(ctx))
+                    BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(ctx))
                 );
                 ((global::System.Collections.Generic.IDictionary<
                     global::System.Object,
@@ -1370,7 +1365,7 @@ namespace CompiledAvaloniaXaml
                     );
             }
             ctx.PopParent();
-            if ((object)rootResourceDictionary is global::Avalonia.StyledElement styledElement)
+            if ((object)dictionary is global::Avalonia.StyledElement styledElement)
                 global::Avalonia.Controls.NameScope.SetNameScope(
                     styledElement,
                     ctx.AvaloniaNameScope

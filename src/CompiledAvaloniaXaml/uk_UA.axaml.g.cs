@@ -10,18 +10,14 @@ namespace CompiledAvaloniaXaml {
     /// </summary>
     public partial class ResourceDictionaryFactory
     {
-        public static void LoadUkrainianStrings(global::System.IServiceProvider ?serviceProvider, global::Avalonia.Controls.ResourceDictionary dictionary) 
+        public static void LoadUkrainianStrings(global::System.IServiceProvider serviceProvider, global::Avalonia.Controls.ResourceDictionary target) 
         {
             var context=new XamlIlContext.Context<global::Avalonia.Controls.ResourceDictionary>(serviceProvider, 	new object[]{SingletonServiceHolder.Singleton}, "avares://Lanvotor.UI/Resources/Locales/uk_UA.axaml");
-            context.RootObject=dictionary;
-            context.IntermediateRoot=dictionary;
-            var root=dictionary;
-            var parent=root;
-            context.PushParent(parent);
-            var target=parent;
-            if(target is global::Avalonia.Controls.ResourceDictionary resources)
-                resources.EnsureCapacity(resources.Count+169);
-            target.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(context)));
+            context.RootObject=target;
+            context.IntermediateRoot=target;
+            context.PushParent(target);
+            target.EnsureCapacity(target.Count+169);
+            target.MergedDictionaries.Add(BuildResourceDictionary(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(context)));
             target.Add("Text.Tab.Update", "Оновлення та безпека");
             target.Add("Text.Tab.Cleanup", "Очищення");
             target.Add("Text.Tab.Repair", "Відновлення");
@@ -192,7 +188,7 @@ namespace CompiledAvaloniaXaml {
             target.Add("Text.CheckList.ScheduledGroups", "Виберіть, що виконувати під час входу");
             target.Add("Text.CheckList.SaveFailed", "Не вдалося зберегти вибір (див. журнал)");
             context.PopParent();
-            if ((object)root is global::Avalonia.StyledElement element) {
+            if ((object)target is global::Avalonia.StyledElement element) {
                 global::Avalonia.Controls.NameScope.SetNameScope(element, context.AvaloniaNameScope);
             }
             context.AvaloniaNameScope.Complete();
