@@ -33,11 +33,7 @@ namespace CompiledAvaloniaXaml
             // EnsureCapacity reserves room ahead of time. The added count must be updated whenever
             // entries are added or removed here. With, say, 10 existing entries the dictionary
             // grows once to 179 slots and not step by step during the adds.
-            if (resources != null) {
-                // The null guard covers only this capacity call. Every later line dereferences
-                // resources directly, so a null argument still throws right after this point.
-                resources.EnsureCapacity(resources.Count + 169);
-            }
+            resources.EnsureCapacity(resources.Count + 169);
             // The merged dictionary is added before the local strings. In Avalonia, a key found in
             // the dictionary itself takes precedence over the same key in a merged dictionary, so
             // any string defined below overrides a matching key from BuildResourceDictionary. This
